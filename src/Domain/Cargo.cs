@@ -1,0 +1,16 @@
+using System.Text.Json.Serialization;
+
+namespace Domain
+{
+    public class Cargo
+    {
+        public Guid Id { get; set; }
+        public string? Nombre { get; set; }
+
+        public bool Estado { get; set; } = true;
+        public DateTimeOffset FechaCreacion { get; set; } = DateTime.UtcNow;
+
+        [JsonIgnore]
+        public ICollection<Trabajador>? Trabajadores { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Domain.DTOs.CapitalInversion
+{
+    public class CapitalInversionDTOView : Domain.CapitalInversion
+    {
+        public string? NombreEmpresaMaestra { get; set; }
+
+    }
+}

@@ -1,0 +1,9 @@
+using Domain.DTOs.DetalleCobroAliado;
+
+namespace Domain.DTOs.CobroAliado
+{
+    public class CobroAliadoDTOViewBy : CobroAliadoDTOView
+    {
+        public List<DetalleCobroAliadoDTOView> DetalleCobroAliados { get; set; }
+    }
+}

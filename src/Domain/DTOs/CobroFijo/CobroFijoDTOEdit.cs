@@ -1,0 +1,9 @@
+using Domain.Utils;
+
+namespace Domain.DTOs.CobroFijo
+{
+    public class CobroFijoDTOEdit : CobroFijoDTOCreate
+    {
+        public DateTimeOffset FechaModificacion { get; set; } = DateTimeOffset.UtcNow;
+    }
+}

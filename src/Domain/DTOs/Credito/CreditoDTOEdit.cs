@@ -1,0 +1,26 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Domain.DTOs.Credito
+{
+    public class CreditoDTOEdit
+    {
+        [Required]
+        public string CupoAprobado { get; set; } = null!;
+        [Required]
+        public Guid IdTipoPago { get; set; }
+        [Required]
+        public Guid IdCapitalInversion { get; set; }
+        [Required]
+        public Guid IdEstadoCredito { get; set; }
+        [Required]
+        public Guid IdTasaInteres { get; set; }
+        [Required]
+        public int CantCuotas { get; set; }
+        [Required]
+        public DateOnly FechaVencimiento { get; set; }
+        [Required]
+        public DateOnly FechaCorte { get; set; }
+        [Required]
+        public DateOnly FechaLimitePago { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Domain.DTOs.CreditoConsumo
+{
+    public class CreditoConsumoDTOEdit : CreditoConsumoDTOCreate
+    {
+        [Required]
+        public bool Estado { get; set; }
+    }
+}

@@ -1,0 +1,21 @@
+using Domain.Utils;
+
+namespace Domain.DTOs.CuentaBancaria
+{
+    public class CuentaBancariaDTOView
+    {
+        public Guid Id { get; set; }
+        public Guid IdEmpresa { get; set; }
+        public Guid IdTipoCuenta { get; set; }
+        public string? NombreTipoCuenta { get; set; }
+        public Guid IdBanco { get; set; }
+        public string? NumeroCuenta { get; set; }
+        public string? NombreBanco { get; set; }
+        public string? Descripcion { get; set; }
+        public bool Estado { get; set; }
+        public Guid IdUsuarioCreacion { get; set; }
+        public Guid IdUsuarioModificacion { get; set; }
+        public DateTimeOffset FechaCreacion { get; set; } = DateTimeOffset.UtcNow;
+        public DateTimeOffset FechaModificacion { get; set; } = DateTimeOffset.UtcNow;
+    }
+}

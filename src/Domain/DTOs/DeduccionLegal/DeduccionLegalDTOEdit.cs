@@ -1,0 +1,9 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Domain.DTOs.DeduccionLegal
+{
+    public class DeduccionLegalDTOEdit
+    {
+
+    }
+}

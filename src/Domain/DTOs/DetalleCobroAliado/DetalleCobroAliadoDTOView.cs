@@ -1,0 +1,8 @@
+using Domain.DTOs.TipoSolicitud;
+
+namespace Domain.DTOs.DetalleCobroAliado
+{
+    public class DetalleCobroAliadoDTOView : Domain.DetalleCobroAliado
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using System.ComponentModel.DataAnnotations;
+using System.Text.Json.Serialization;
+
+
+namespace Domain.DTOs.Trabajador;
+
+public class TrabajadorDTOEdit : TrabajadorDTOCreate
+{
+    [Required]
+    public bool Estado { get; set;}
+
+    [JsonIgnore]
+    public DateTimeOffset FechaModificacion { get;set; } = DateTimeOffset.UtcNow;
+}

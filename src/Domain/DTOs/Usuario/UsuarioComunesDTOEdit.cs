@@ -1,0 +1,24 @@
+using System.ComponentModel.DataAnnotations;
+using System.Text.Json.Serialization;
+
+namespace Domain.DTOs.Usuario;
+
+public class UsuarioComunesDTOEdit
+{
+    [Required]
+    public string Nombre { get; set; } = null!;
+
+    [Required]
+    public string Apellido { get; set; } = null!;
+
+    [Required]
+    public Guid IdMunicipio { get; set; }
+
+    public string Contrasena {get; set;}
+
+    [JsonIgnore]
+    public DateTimeOffset FechaModificacion { get;set; } = DateTimeOffset.UtcNow;
+
+   
+    
+}

@@ -1,0 +1,17 @@
+using System.Text.Json.Serialization;
+
+namespace Domain
+{
+    public class Departamento
+    {
+        public Guid Id { get; set; }
+        public string? Nombre { get; set; }
+        public int CodigoDane { get; set; }
+
+        public bool Estado { get; set; } = true;
+        public DateTimeOffset FechaCreacion { get; set; } = DateTimeOffset.UtcNow;
+
+        [JsonIgnore]
+        public ICollection<Municipio>? Municipios { get; set; }
+    }
+}

@@ -1,0 +1,60 @@
+using System.Text.Json.Serialization;
+
+namespace Domain
+{
+    public class DetalleConsumo
+    {
+        public Guid Id { get; set; }
+        public int cantidadCuotas { get; set; }
+        public string? MontoCuotas { get; set; }
+        public string? MontoConsumo { get; set; }
+        public string? NumeroFactura { get; set; }
+        public string? PorcTasaInteres { get; set; }
+        public string? CuentaDestino { get; set; }
+        public string? ValorAval { get; set; }
+        public string? ValorFirmaE {get; set;}
+        public string? ValorTarjeta {get; set;}
+        public bool Cobrado { get; set; }
+        public bool Desembolso { get; set; }
+        public Guid? IdCuentaBancaria { get; set; }
+        public Guid IdSubEmpresa { get; set; }
+        public Guid IdEmpresa { get; set; }
+        public Guid IdTrabajador { get; set; }
+        public Guid IdTipoConsumo { get; set; }
+        public Guid IdEstadoCredito { get; set; }
+        public Guid IdCredito { get; set; }
+        public Guid IdMunicipio { get; set; }
+        public Guid IdUsuarioCreacion { get; set; }
+        public Guid IdUsuarioModificacion { get; set; }
+
+        public DateTimeOffset FechaCreacion { get; set; }
+        public DateTimeOffset FechaModificacion { get; set; }
+
+        [JsonIgnore]
+        public virtual TipoConsumo TipoConsumo { get; set; } = null!;
+        [JsonIgnore]
+        public virtual Trabajador Trabajador { get; set; } = null!;
+        [JsonIgnore]
+        public Usuario Usuario { get; set; } = null!;
+        [JsonIgnore]
+        public virtual EmpresaMaestra EmpresaMaestra { get; set; } = null!;
+        [JsonIgnore]
+        public virtual Municipio Municipio { get; set; } = null!;
+        [JsonIgnore]
+        public virtual EstadoCredito EstadoCredito { get; set; } = null!;
+        [JsonIgnore]
+        public virtual SubEmpresa SubEmpresa { get; set; } = null!;
+        [JsonIgnore]
+        public virtual Credito Credito { get; set; } = null!;
+        [JsonIgnore]
+        public virtual CuentaBancaria CuentaBancaria { get; set; } = null!;
+        [JsonIgnore]
+        public ICollection<Documento>? Documentos { get; set; }
+        [JsonIgnore]
+        public ICollection<CobroTrabajador>? CobroTrabajadores { get; set; }
+        [JsonIgnore]
+        public ICollection<DetallePagoAliado>? DetallePagoAliados { get; set; }
+
+        
+    }
+}

@@ -1,0 +1,14 @@
+using System.Text.Json.Serialization;
+
+namespace Domain;
+
+public class Permiso
+{
+    public Guid Id { get; set; }
+    public string Nombre { get; set; }
+    public bool Estado { get; set; } = true;
+    public DateTimeOffset FechaCreacion { get; set; } = DateTimeOffset.UtcNow;
+
+    [JsonIgnore]
+    public virtual ICollection<RolPermiso> RolesPermisos { get; set; } = null!;
+}

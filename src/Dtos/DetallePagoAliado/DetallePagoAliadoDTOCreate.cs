@@ -1,0 +1,12 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Domain.DTOs.DetallePagoAliado
+{
+  public class DetallePagoAliadoDTOcreate
+  {
+    [Required]
+    public Guid IdDetalleConsumo { get; set; }
+    public DetallePagoAliadoDTOcreate() { }
+  }
+}

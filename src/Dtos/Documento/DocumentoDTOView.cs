@@ -1,0 +1,7 @@
+namespace Domain.DTOs.Documento
+{
+  public class DocumentoDTOView
+  {
+    public DocumentoDTOView() { }
+  }
+}

@@ -1,0 +1,6 @@
+namespace Domain.DTOs.Empresa
+{
+  public class CumpleanosDTOView : Trabajador.TrabajadorDTOView
+  {
+  }
+}

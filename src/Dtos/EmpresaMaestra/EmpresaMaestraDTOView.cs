@@ -1,0 +1,26 @@
+using System;
+
+#nullable disable
+namespace Domain.DTOs.EmpresaMaestra
+{
+  public class EmpresaMaestraDTOView
+  {
+    public Guid Id { get; set; }
+    public string Nit { get; set; }
+    public string RazonSocial { get; set; }
+    public string Correo { get; set; }
+    public string Telefono { get; set; }
+    public string Direccion { get; set; }
+    public decimal ProcMaxPrestamo { get; set; }
+    public decimal ProcMaxDesembolso { get; set; }
+    public Guid IdMunicipio { get; set; }
+    public Guid IdDepartamento { get; set; }
+    public Guid IdUsuarioCreacion { get; set; }
+    public Guid IdUsuarioModificacion { get; set; }
+    public bool Estado { get; set; } = true;
+    public DateTimeOffset FechaCreacion { get; set; } = DateTimeOffset.UtcNow;
+    public DateTimeOffset FechaModificacion { get; set; } = DateTimeOffset.UtcNow;
+
+    public EmpresaMaestraDTOView() { }
+  }
+}

@@ -1,0 +1,11 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Domain.DTOs.Genero
+{
+  public class GeneroDTOCreate
+  {
+    [Required]
+    public string Nombre { get; set; } = null!;
+    public GeneroDTOCreate() { }
+  }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Domain.DTOs.Municipio
+{
+  public class MunicipioDTOEdit
+  {
+    [Required]
+    public string Nombre { get; set; } = null!;
+    [Required]
+    public int CodigoDane { get; set; }
+    [Required]
+    public Guid IdDepartamento { get; set; }
+    [Required]
+    public bool Estado { get; set; }
+
+    public MunicipioDTOEdit() { }
+  }
+}

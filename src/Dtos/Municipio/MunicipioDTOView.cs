@@ -1,0 +1,9 @@
+namespace Domain.DTOs.Municipio
+{
+  public class MunicipioDTOView : Domain.Municipio
+  {
+    public string NombreDepartamento { get; set; }
+
+    public MunicipioDTOView() { }
+  }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.Text.Json.Serialization;
+
+namespace Domain.DTOs.NivelRiesgo
+{
+  public class NivelRiesgoDTOEdit
+  {
+    [Required]
+    public bool Estado { get; set; }
+    [JsonIgnore]
+    public DateTimeOffset FechaModificacion { get; set; } = DateTimeOffset.UtcNow;
+
+    public NivelRiesgoDTOEdit() { }
+  }
+}

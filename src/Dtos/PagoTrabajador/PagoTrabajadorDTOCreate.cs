@@ -1,0 +1,18 @@
+using Domain.DTOs.DetallePagoTrabajador;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+
+namespace Domain.DTOs.PagoTrabajador
+{
+  public class PagoTrabajadorDTOCreate
+  {
+    [Required]
+    public DateOnly FechaFinal { get; set; }
+    [Required]
+    public Guid IdSubEmpresa { get; set; }
+    public string? Observacion { get; set; }
+    public ICollection<DetallePagoTrabajadorDTOCreate>? DetallePagoTrabajador { get; set; }
+    public PagoTrabajadorDTOCreate() { }
+  }
+}

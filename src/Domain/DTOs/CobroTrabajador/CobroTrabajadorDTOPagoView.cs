@@ -1,6 +1,5 @@
 using System.Security.Cryptography;
 using Domain.Utils;
-using Domain.DTOs.TipoConsumo;
 
 namespace Domain.DTOs.CobroTrabajador
 {

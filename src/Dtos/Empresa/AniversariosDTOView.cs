@@ -1,0 +1,6 @@
+namespace Domain.DTOs.Empresa
+{
+  public class AniversariosDTOView : Trabajador.TrabajadorDTOView
+  {
+  }
+}

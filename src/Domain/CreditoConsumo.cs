@@ -14,7 +14,7 @@ namespace Domain
         public Guid IdTrabajador { get; set; }
         public Guid IdUsuarioCreacion { get; set; }
         public Guid IdUsuarioModificacion { get; set; }
-        public bool Estado = true;
+        public bool Estado { get; set; } = true;
         public DateTimeOffset FechaCreacion { get; set; } = DateTimeOffset.UtcNow;
         public DateTimeOffset FechaModificacion { get; set; } = DateTimeOffset.UtcNow;
 

@@ -51,12 +51,13 @@ public class SerializacionJsonTests
         };
 
         var json = JsonSerializer.Serialize(vista);
+        var propiedades = Propiedades(vista);
 
         Assert.Contains("\"Nombre\":\"Neiva\"", json);
         Assert.Contains("\"CodigoDane\":41001", json);
         Assert.Contains("\"NombreDepartamento\":\"Huila\"", json);
-        Assert.Superset(new HashSet<string> { "Id", "IdDepartamento", "Estado", "FechaCreacion" }, Propiedades(vista));
-        Assert.DoesNotContain("Departamento", Propiedades(vista));
+        Assert.Superset(new HashSet<string> { "Id", "IdDepartamento", "Estado", "FechaCreacion" }, propiedades);
+        Assert.DoesNotContain("Departamento", propiedades);
     }
 
     [Fact]

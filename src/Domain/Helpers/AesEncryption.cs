@@ -7,13 +7,19 @@ public static class AesEncryption
 {
     // IV predeterminado
     private static readonly byte[] IV = Encoding.UTF8.GetBytes("1a2b3c4d5e6f7g8h");
+
+    // Clave tomada de la variable de entorno CLAVE_ENCRIPTACION_AES, no escrita en el código
+    private static string Clave =>
+        Environment.GetEnvironmentVariable("CLAVE_ENCRIPTACION_AES") is { Length: > 0 } clave
+            ? clave
+            : throw new InvalidOperationException("Falta la variable de entorno CLAVE_ENCRIPTACION_AES con la clave de encriptación");
     
     // Método para encriptar texto
     public static string Encrypt(string plainText)
     {
         using (Aes aes = Aes.Create())
         {
-             aes.Key = GenerateValidKey("YOUR_ENCRYPTION_KEY"); // Clave fija
+             aes.Key = GenerateValidKey(Clave); // Clave de la configuración
             aes.IV = IV;
 
             ICryptoTransform encryptor = aes.CreateEncryptor(aes.Key, aes.IV);
@@ -36,7 +42,7 @@ public static class AesEncryption
 
         using (Aes aes = Aes.Create())
         {
-             aes.Key = GenerateValidKey("YOUR_ENCRYPTION_KEY"); // Clave fija
+             aes.Key = GenerateValidKey(Clave); // Clave de la configuración
             aes.IV = IV;
 
             ICryptoTransform decryptor = aes.CreateDecryptor(aes.Key, aes.IV);

@@ -13,7 +13,5 @@ namespace Domain.DTOs.DetalleConsumo
     public Guid IdCobroFijo { get; set; }
     [Required]
     public Guid IdTrabajador { get; set; }
-
-    public DetalleConsumoCobroFijoDTOCreate() { }
   }
 }

@@ -9,7 +9,5 @@ namespace Domain.DTOs.DetalleConsumo
     public string NombreSubEmpresa { get; set; }
     public Guid IdEmpresa { get; set; }
     public string NombreTipoConsumo { get; set; }
-
-    public DetalleConsumoCobroFijoDTOView() { }
   }
 }

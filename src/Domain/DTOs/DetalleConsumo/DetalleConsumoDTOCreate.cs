@@ -15,7 +15,5 @@ namespace Domain.DTOs.DetalleConsumo
     public Guid IdTipoConsumo { get; set; }
     [Required]
     public Guid IdTrabajador { get; set; }
-
-    public DetalleConsumoDTOCreate() { }
   }
 }

@@ -18,6 +18,5 @@ namespace Domain.DTOs.DetalleConsumo
     public string NombreSubEmpresa { get; set; }
     public bool Cobrado { get; set; }
     public DateTimeOffset FechaCreacion { get; set; }
-    public DetalleConsumoDTOPagoAliadoView() { }
   }
 }

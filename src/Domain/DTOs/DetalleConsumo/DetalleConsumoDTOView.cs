@@ -32,6 +32,5 @@ namespace Domain.DTOs.DetalleConsumo
     public string ValorTarjeta { get; set; }
     public DateTimeOffset FechaModificacion { get; set; }
     public DateTimeOffset FechaCreacion { get; set; }
-    public DetalleConsumoDTOView() { }
   }
 }

@@ -33,7 +33,5 @@ namespace Domain.DTOs.DetalleConsumo
     public Guid IdUsuarioModificacion { get; set; }
     public DateTimeOffset FechaCreacion { get; set; }
     public DateTimeOffset FechaModificacion { get; set; }
-
-    public DetalleConsumoDTOViewBY() { }
   }
 }

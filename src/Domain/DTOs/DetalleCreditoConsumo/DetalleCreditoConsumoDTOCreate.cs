@@ -13,6 +13,5 @@ namespace Domain.DTOs.DetalleCreditoConsumo
     [Required]
     public Guid IdCreditoConsumo { get; set; }
     public string? Observacion { get; set; }
-    public DetalleCreditoConsumoDTOCreate() { }
   }
 }

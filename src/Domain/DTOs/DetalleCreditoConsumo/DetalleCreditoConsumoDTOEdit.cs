@@ -6,7 +6,5 @@ namespace Domain.DTOs.DetalleCreditoConsumo
   {
     [Required]
     public bool Cobrado { get; set; }
-
-    public DetalleCreditoConsumoDTOEdit() { }
   }
 }

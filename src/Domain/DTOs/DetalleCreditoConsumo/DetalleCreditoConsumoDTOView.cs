@@ -16,6 +16,5 @@ namespace Domain.DTOs.DetalleCreditoConsumo
     public string NombreSubEmpresa { get; set; }
 
     public DateTimeOffset FechaCreacion { get; set; }
-    public DetalleCreditoConsumoDTOView() { }
   }
 }

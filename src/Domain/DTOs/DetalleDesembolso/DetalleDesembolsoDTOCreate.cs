@@ -15,7 +15,5 @@ namespace Domain.DTOs.DetalleConsumo
     public Guid IdCredito { get; set; }
     [Required]
     public Guid? IdCuentaBancaria { get; set; }
-
-    public DetalleDesembolsoDTOCreate() { }
   }
 }

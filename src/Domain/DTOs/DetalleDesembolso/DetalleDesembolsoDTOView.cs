@@ -22,14 +22,11 @@ namespace Domain.DTOs.DetalleConsumo
     public string NombreEstadoCredito { get; set; }
 
     public DateTimeOffset FechaCreacion { get; set; }
-
-    public DetalleDesembolsoDTOView() { }
   }
 
   
   public class DetalleDesembolsoDTOViewBY : DetalleDesembolsoDTOViewTable
   {
     public virtual Trabajador.TrabajadorDTOView? Trabajador { get; set; }
-    public DetalleDesembolsoDTOViewBY() { }
   }
 }

@@ -7,6 +7,5 @@ namespace Domain.DTOs.DetallePagoAliado
   {
     [Required]
     public Guid IdDetalleConsumo { get; set; }
-    public DetallePagoAliadoDTOcreate() { }
   }
 }

@@ -11,7 +11,5 @@ namespace Domain.DTOs.DetallePagoAliado
     public decimal Comision { get; set; }
     public string NumeroFactura { get; set; } = null!;
     public decimal Total { get; set; }
-
-    public DetallePagoAliadoDTOView() { }
   }
 }

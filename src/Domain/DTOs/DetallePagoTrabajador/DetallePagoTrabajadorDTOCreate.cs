@@ -7,6 +7,5 @@ namespace Domain.DTOs.DetallePagoTrabajador
   {
     [Required]
     public Guid IdCobroTrabajador { get; set; }
-    public DetallePagoTrabajadorDTOCreate() { }
   }
 }

@@ -15,6 +15,5 @@ namespace Domain.DTOs.DetallePagoTrabajador
     public int Cuota { get; set; }
     public string? NumeroFactura { get; set; }
     public string NombreSubEmpresa { get; set; }
-    public DetallePagoTrabajadorDTOView() { }
   }
 }

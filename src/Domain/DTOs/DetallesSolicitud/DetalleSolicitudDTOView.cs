@@ -11,6 +11,5 @@ namespace Domain.DTOs.DetallesSolicitud
 
     public decimal Quincena1 { get; set; }
     public decimal Quincena2 { get; set; }
-    public DetalleSolicitudDTOView() { }
   }
 }

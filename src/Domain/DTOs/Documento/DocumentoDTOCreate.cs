@@ -10,6 +10,5 @@ namespace Domain.DTOs.Documento
     public string NombreArchivo { get; set; } = null!;
     [Required]
     public byte[] Archivo { get; set; } = null!;
-    public DocumentoDTOCreate() { }
   }
 }

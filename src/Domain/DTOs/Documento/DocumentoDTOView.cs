@@ -2,6 +2,5 @@ namespace Domain.DTOs.Documento
 {
   public class DocumentoDTOView
   {
-    public DocumentoDTOView() { }
   }
 }

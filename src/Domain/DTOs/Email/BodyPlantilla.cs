@@ -13,7 +13,5 @@ namespace Domain.DTOs.Email
     public string Correo { get; set; } = null!;
     public string TipoSolicitud { get; set; } = null!;
     public string Url { get; set; } = null!;
-
-    public BodyPlantilla() { }
   }
 }

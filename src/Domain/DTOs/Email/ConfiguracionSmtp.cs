@@ -7,7 +7,5 @@ namespace Domain.DTOs.Email
     public string Usuario { get; set; } = null!;
     public string Contraseña { get; set; } = null!;
     public bool Tls { get; set; }
-
-    public ConfiguracionSmtp() { }
   }
 }

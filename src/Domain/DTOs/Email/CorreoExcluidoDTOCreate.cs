@@ -10,7 +10,5 @@ namespace Domain.DTOs.Email
     public string? Correo { get; set; }
     [JsonIgnore]
     public DateOnly FechaCreacion { get; set; } = DateOnly.FromDateTime(DateTime.Now);
-    
-    public CorreoExcluidoDTOCreate() { }
   }
 }

@@ -19,6 +19,5 @@ namespace Domain.DTOs.Empresa
     public bool Estado { get; set; } = true;
     public DateTimeOffset FechaCreacion { get; set; }
     public DateTimeOffset FechaModificacion { get; set; }
-    public EmpresaMaestraDTOView() { }
   }
 }

@@ -8,7 +8,5 @@ namespace Domain.DTOs.Empresa
     public int CodigoDane { get; set; }
     [Required]
     public string Nombre { get; set; } = null!;
-
-    public PaisDTOPostView() { }
   }
 }

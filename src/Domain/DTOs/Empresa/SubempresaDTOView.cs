@@ -23,7 +23,5 @@ namespace Domain.DTOs.Empresa
     public string? HorarioCapacitacion { get; set; }
 
     public string? DireccionCapacitacion { get; set; }
-
-    public SubempresaDTOView() { }
   }
 }

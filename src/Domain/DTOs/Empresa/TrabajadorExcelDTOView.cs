@@ -7,7 +7,5 @@ namespace Domain.DTOs.Empresa
     public decimal ValorPago { get; set; }
     public string? Observacion { get; set; }
     public string? TipoConsumo { get; set; }
-
-    public TrabajadorExcelDTOView() { }
   }
 }

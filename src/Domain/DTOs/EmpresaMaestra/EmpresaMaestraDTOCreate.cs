@@ -21,6 +21,5 @@ namespace Domain.DTOs.EmpresaMaestra
     public decimal ProcMaxPrestamo { get; set; }
     [Required]
     public decimal ProcMaxDesembolso { get; set; }
-    public EmpresaMaestraDTOCreate() { }
   }
 }

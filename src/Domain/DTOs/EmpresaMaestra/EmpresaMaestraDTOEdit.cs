@@ -10,6 +10,5 @@ namespace Domain.DTOs.EmpresaMaestra
     public bool Estado { get; set; }
     [JsonIgnore]
     public DateTimeOffset FechaModificacion { get; set; } = DateTimeOffset.UtcNow;
-    public EmpresaMaestraDTOEdit() { }
   }
 }

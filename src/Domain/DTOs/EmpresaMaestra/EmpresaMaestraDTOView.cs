@@ -20,7 +20,5 @@ namespace Domain.DTOs.EmpresaMaestra
     public bool Estado { get; set; } = true;
     public DateTimeOffset FechaCreacion { get; set; } = DateTimeOffset.UtcNow;
     public DateTimeOffset FechaModificacion { get; set; } = DateTimeOffset.UtcNow;
-
-    public EmpresaMaestraDTOView() { }
   }
 }

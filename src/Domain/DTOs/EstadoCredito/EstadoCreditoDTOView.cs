@@ -9,6 +9,5 @@ namespace Domain.DTOs.EstadoCredito
     public string Nombre { get; set; } = null!;
     [JsonIgnore]
     public string Aplica { get; set; } = null!;
-    public EstadoCreditoDTOView() { }
   }
 }

@@ -6,6 +6,5 @@ namespace Domain.DTOs.Genero
   {
     [Required]
     public string Nombre { get; set; } = null!;
-    public GeneroDTOCreate() { }
   }
 }

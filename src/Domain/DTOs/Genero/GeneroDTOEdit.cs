@@ -9,6 +9,5 @@ namespace Domain.DTOs.Genero
     public string Nombre { get; set; } = null!;
     [Required]
     public bool Estado { get; set; }
-    public GeneroDTOEdit() { }
   }
 }

@@ -11,7 +11,5 @@ namespace Domain.DTOs.Municipio
     public int CodigoDane { get; set; }
     [Required]
     public Guid IdDepartamento { get; set; }
-
-    public MunicipioDTOCreate() { }
   }
 }

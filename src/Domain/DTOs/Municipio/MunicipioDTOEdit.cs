@@ -13,7 +13,5 @@ namespace Domain.DTOs.Municipio
     public Guid IdDepartamento { get; set; }
     [Required]
     public bool Estado { get; set; }
-
-    public MunicipioDTOEdit() { }
   }
 }

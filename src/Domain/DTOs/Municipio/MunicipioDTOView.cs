@@ -3,7 +3,5 @@ namespace Domain.DTOs.Municipio
   public class MunicipioDTOView : Domain.Municipio
   {
     public string NombreDepartamento { get; set; }
-
-    public MunicipioDTOView() { }
   }
 }

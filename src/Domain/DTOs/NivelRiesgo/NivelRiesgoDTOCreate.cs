@@ -6,6 +6,5 @@ namespace Domain.DTOs.NivelRiesgo
   {
     [Required]
     public string Nombre { get; set; } = null!;
-    public NivelRiesgoDTOCreate() { }
   }
 }

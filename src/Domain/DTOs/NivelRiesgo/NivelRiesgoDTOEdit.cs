@@ -10,7 +10,5 @@ namespace Domain.DTOs.NivelRiesgo
     public bool Estado { get; set; }
     [JsonIgnore]
     public DateTimeOffset FechaModificacion { get; set; } = DateTimeOffset.UtcNow;
-
-    public NivelRiesgoDTOEdit() { }
   }
 }

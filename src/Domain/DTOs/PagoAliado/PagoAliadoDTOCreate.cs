@@ -13,6 +13,5 @@ namespace Domain.DTOs.PagoAliado
     public Guid IdSubEmpresa { get; set; }
     public string? Observacion { get; set; }
     public ICollection<DetallePagoAliadoDTOcreate>? DetallePagoAliado { get; set; }
-    public PagoAliadoDTOCreate() { }
   }
 }

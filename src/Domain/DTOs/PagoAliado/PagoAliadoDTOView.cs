@@ -24,13 +24,10 @@ namespace Domain.DTOs.PagoAliado
     public string? Observacion { get; set; }
     public DateOnly FechaCreacion { get; set; }
     public DateOnly FechaModificacion { get; set; }
-
-    public PagoAliadoDTOView() { }
   }
 
   public class PagoAliadoDTOViewBy : PagoAliadoDTOView
   {
     public ICollection<DetallePagoAliadoDTOView>? DetallePagoAliados { get; set; }
-    public PagoAliadoDTOViewBy() { }
   }
 }

@@ -15,6 +15,5 @@ namespace Domain.DTOs.PagoTrabajador
     public Guid? IdTrabajador { get; set; }
     public string? Observacion { get; set; }
     public ICollection<DetallePagoTrabajadorDTOCreate>? DetallePagoTrabajador { get; set; }
-    public PagoTrabajadorIndividualDTOCreate() { }
   }
 }

@@ -35,14 +35,11 @@ namespace Domain.DTOs.PagoTrabajador
     public DateOnly FechaCreacion { get; set; }
     public DateOnly FechaModificacion { get; set; }
     public decimal TotalAbono { get; set; }
-
-    public PagoTrabajadorIndividualDTOView() { }
   }
 
   public class PagoTrabajadorIndividualDTOViewBy : PagoTrabajadorIndividualDTOView
   {
     public ICollection<DetallePagoTrabajadorDTOView>? DetallePagoTrabajador { get; set; }
     public ICollection<Domain.DTOs.AbonoPago.AbonoPagoDTOView>? AbonosPagos { get; set; }
-    public PagoTrabajadorIndividualDTOViewBy() { }
   }
 }

@@ -13,6 +13,5 @@ namespace Domain.DTOs.PagoTrabajador
     public Guid IdSubEmpresa { get; set; }
     public string? Observacion { get; set; }
     public ICollection<DetallePagoTrabajadorDTOCreate>? DetallePagoTrabajador { get; set; }
-    public PagoTrabajadorDTOCreate() { }
   }
 }

@@ -20,7 +20,5 @@ namespace Domain.DTOs.PagoTrabajador
     public decimal Total { get; set; }
     public DateOnly FechaCreacion { get; set; }
     public decimal TotalAbono { get; set; }
-
-    public PagoTrabajadorDTOPendientesView() { }
   }
 }

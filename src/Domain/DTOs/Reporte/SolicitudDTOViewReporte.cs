@@ -48,8 +48,6 @@ namespace Domain.DTOs.Reporte
     public string UsuarioModificador { get; set; }
 
     public DateTimeOffset FechaCreacion { get; set; }
-    
-    public SolicitudDTOViewReporte() { }
   }
 
 }

@@ -14,7 +14,7 @@ public class GeneradorNumerosAleatoriosTests
         var despues = DateTime.Now;
 
         Assert.InRange(numero, long.Parse(antes.ToString("yyyyMMddHHmmss")[1..]), long.Parse(despues.ToString("yyyyMMddHHmmss")[1..]));
-        Assert.InRange(numeroCredito, long.Parse(antes.ToString("yyMMddHHmmss")[1..]), long.Parse(despues.ToString("yyMMddHHmmss")[1..]));
+        Assert.InRange(numeroCredito, long.Parse(antes.ToString("yyMMddHHmmss")), long.Parse(despues.ToString("yyMMddHHmmss")));
         Assert.InRange(numeroPagos, long.Parse(antes.ToString("yyyyMMddHHmmss")), long.Parse(despues.ToString("yyyyMMddHHmmss")));
     }
 }

@@ -11,7 +11,7 @@ public static class GeneradorNumerosAleatorios
     }
     public static long GenerarNumeroCreditoConsumo()
     {
-        return long.Parse(DateTime.Now.ToString("yyMMddHHmmss").Substring(1));
+        return long.Parse(DateTime.Now.ToString("yyMMddHHmmss"));
     }
 
     public static string GenerarNumeroPagos()
